@@ -7,27 +7,27 @@ namespace LicCheck
     {
         static void Main(string[] args)
         {
-            CommonLoadBrick o = new CommonLoadBrick("", "");
-            LMBrickWrapper l = new LMBrickWrapper("", "", 1033);
+            CommonLoadBrick loader = new CommonLoadBrick("", "");
+            LMBrickWrapper wrapper = new LMBrickWrapper("", "", 1033);
 
-            CallbackHandlerStruct h = new CallbackHandlerStruct();
+            CallbackHandlerStruct handlers = new CallbackHandlerStruct();
             uint hJob = 0;
             uint code = 0;
 
-            h.LMLicenseServerExitCallHandlerPointer = null;
-            h.LMLicenseServerReconnectHandlerPointer = null;
-            h.LMLicenseServerReconnectDoneHandlerPointer = null;
+            handlers.LMLicenseServerExitCallHandlerPointer = null;
+            handlers.LMLicenseServerReconnectHandlerPointer = null;
+            handlers.LMLicenseServerReconnectDoneHandlerPointer = null;
 
-            code = l.LMInitJob(out hJob, ref h);
-            code = l.LMCheckoutFeature(hJob, "EUS_HVA_HVAC", "1.0");
+            code = wrapper.LMInitJob(out hJob, ref handlers);
+            code = wrapper.LMCheckoutFeature(hJob, "EUS_HVA_HVAC", "1.0");
             // Check in only after a checkout returning 0, so the exit code is the checkout failure
             // or the checkin result.
             if (code == 0) {
-                code = l.LMCheckinFeature(hJob, "EUS_HVA_HVAC");
+                code = wrapper.LMCheckinFeature(hJob, "EUS_HVA_HVAC");
             }
-            l.LMFreeJob(hJob);
-            l.Dispose();
-            o.Dispose();
+            wrapper.LMFreeJob(hJob);
+            wrapper.Dispose();
+            loader.Dispose();
             // Codes above int.MaxValue become negative exit codes.
             System.Environment.Exit((int)code);
         }
